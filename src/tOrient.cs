@@ -15,6 +15,7 @@ namespace TransferLibrary
             decimal res;
             System.Globalization.NumberStyles styles = System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol;
             System.Globalization.CultureInfo provider = System.Globalization.CultureInfo.CreateSpecificCulture("tr-TR");
+            provider.NumberFormat.CurrencySymbol = "TL";
             // On failure TryParse leaves res at zero, so the boolean result is ignored; null input
             // also gives zero.
             decimal.TryParse(deger, styles, provider, out res);
